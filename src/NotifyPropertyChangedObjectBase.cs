@@ -16,9 +16,7 @@ namespace Zentevik.GALNENIA.SpeechExec.SpeechControl
         }
         protected bool SetValue <TYPE> (ref TYPE storage, TYPE newValue, string propertyName)
         {
-            // A null stored value always counts as a change, so assigning null over null still
-            // sets IsModified and raises the event.
-            if (storage == null || (storage.Equals (newValue) == false))
+            if (Equals (storage, newValue) == false)
             {
                 storage = newValue;
                 IsModified = true;
