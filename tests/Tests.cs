@@ -8,7 +8,6 @@ public class Voice : NotifyPropertyChangedObjectBase
     public bool Changed;
     public string Name
     {
-        get { return name; }
         set { Changed = SetValue (ref name, value, "Name"); }
     }
 }
